@@ -1287,6 +1287,189 @@ namespace Xamarin.Forms.Platform.WinRT.Xamarin_Forms_Platform_WinRT_Phone_XamlTy
 			return xamlMember;
         }
     }
+
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Windows.UI.Xaml.Build.Tasks","4.0.0.0")]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public sealed class XamlMetaDataProvider : global::Windows.UI.Xaml.Markup.IXamlMetadataProvider
+    {
+        private XamlTypeInfoProvider _provider = null;
+
+        private XamlTypeInfoProvider Provider
+        {
+            get
+            {
+                if (_provider == null)
+                {
+                    _provider = new XamlTypeInfoProvider();
+                }
+                return _provider;
+            }
+        }
+
+        public global::Windows.UI.Xaml.Markup.IXamlType GetXamlType(global::System.Type type)
+        {
+            return Provider.GetXamlTypeByType(type);
+        }
+
+        public global::Windows.UI.Xaml.Markup.IXamlType GetXamlType(string fullName)
+        {
+            return Provider.GetXamlTypeByName(fullName);
+        }
+    }
+
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Windows.UI.Xaml.Build.Tasks","4.0.0.0")]
+    internal delegate object Activator();
+
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Windows.UI.Xaml.Build.Tasks","4.0.0.0")]
+    internal delegate object Getter(object instance);
+
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Windows.UI.Xaml.Build.Tasks","4.0.0.0")]
+    internal delegate void Setter(object instance, object value);
+
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Windows.UI.Xaml.Build.Tasks","4.0.0.0")]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    internal class XamlSystemBaseType : global::Windows.UI.Xaml.Markup.IXamlType
+    {
+        public XamlSystemBaseType(string fullName, global::System.Type underlyingType)
+        {
+            FullName = fullName;
+            UnderlyingType = underlyingType;
+        }
+
+        public string FullName { get; private set; }
+
+        public global::System.Type UnderlyingType { get; private set; }
+
+        virtual public global::Windows.UI.Xaml.Markup.IXamlType BaseType { get { return null; } }
+
+        virtual public bool IsConstructible { get { return false; } }
+
+        virtual public global::Windows.UI.Xaml.Markup.IXamlMember GetMember(string name) { return null; }
+
+        virtual public object ActivateInstance() { throw new global::System.NotSupportedException(FullName); }
+
+        virtual public object CreateFromString(string input) { throw new global::System.NotSupportedException(FullName); }
+    }
+
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Windows.UI.Xaml.Build.Tasks","4.0.0.0")]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    internal class XamlUserType : XamlSystemBaseType
+    {
+        private XamlTypeInfoProvider _provider;
+        private global::Windows.UI.Xaml.Markup.IXamlType _baseType;
+        private global::System.Collections.Generic.Dictionary<string, string> _memberNames = new global::System.Collections.Generic.Dictionary<string, string>();
+        private global::System.Collections.Generic.Dictionary<string, object> _enumValues = new global::System.Collections.Generic.Dictionary<string, object>(global::System.StringComparer.OrdinalIgnoreCase);
+
+        public XamlUserType(XamlTypeInfoProvider provider, string fullName, global::System.Type fullType, global::Windows.UI.Xaml.Markup.IXamlType baseType)
+            : base(fullName, fullType)
+        {
+            _provider = provider;
+            _baseType = baseType;
+        }
+
+        override public global::Windows.UI.Xaml.Markup.IXamlType BaseType { get { return _baseType; } }
+
+        override public bool IsConstructible { get { return Activator != null; } }
+
+        public Activator Activator { get; set; }
+
+        public bool IsReturnTypeStub { get; private set; }
+
+        public bool IsLocalType { get; private set; }
+
+        public void SetIsReturnTypeStub() { IsReturnTypeStub = true; }
+
+        public void SetIsLocalType() { IsLocalType = true; }
+
+        override public object ActivateInstance()
+        {
+            return Activator();
+        }
+
+        public void AddMemberName(string shortName)
+        {
+            _memberNames.Add(shortName, FullName + "." + shortName);
+        }
+
+        override public global::Windows.UI.Xaml.Markup.IXamlMember GetMember(string name)
+        {
+            string longName;
+            if (_memberNames.TryGetValue(name, out longName))
+            {
+                return _provider.GetMemberByLongName(longName);
+            }
+            return null;
+        }
+
+        public void AddEnumValue(string name, object value)
+        {
+            _enumValues.Add(name, value);
+        }
+
+        override public object CreateFromString(string input)
+        {
+            object value;
+            if (_enumValues.TryGetValue(input.Trim(), out value))
+            {
+                return value;
+            }
+            throw new global::System.ArgumentException("'" + input + "' is not a value of " + FullName, "input");
+        }
+    }
+
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Windows.UI.Xaml.Build.Tasks","4.0.0.0")]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    internal class XamlMember : global::Windows.UI.Xaml.Markup.IXamlMember
+    {
+        private XamlTypeInfoProvider _provider;
+        private string _typeName;
+        private string _targetTypeName;
+
+        public XamlMember(XamlTypeInfoProvider provider, string name, string typeName)
+        {
+            _provider = provider;
+            _typeName = typeName;
+            Name = name;
+        }
+
+        public string Name { get; private set; }
+
+        public global::Windows.UI.Xaml.Markup.IXamlType Type { get { return _provider.GetXamlTypeByName(_typeName); } }
+
+        public global::Windows.UI.Xaml.Markup.IXamlType TargetType { get { return _provider.GetXamlTypeByName(_targetTypeName); } }
+
+        public bool IsAttachable { get; private set; }
+
+        public bool IsDependencyProperty { get; private set; }
+
+        public bool IsReadOnly { get; private set; }
+
+        public Getter Getter { get; set; }
+
+        public Setter Setter { get; set; }
+
+        public void SetTargetTypeName(string targetTypeName) { _targetTypeName = targetTypeName; }
+
+        public void SetIsAttachable() { IsAttachable = true; }
+
+        public void SetIsDependencyProperty() { IsDependencyProperty = true; }
+
+        public void SetIsReadOnly() { IsReadOnly = true; }
+
+        public object GetValue(object instance)
+        {
+            return Getter(instance);
+        }
+
+        public void SetValue(object instance, object value)
+        {
+            if (Setter == null)
+            {
+                throw new global::System.InvalidOperationException("The member " + Name + " cannot be set");
+            }
+            Setter(instance, value);
+        }
+    }
 }
 
 #pragma warning restore 1591

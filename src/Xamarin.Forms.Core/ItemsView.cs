@@ -1,0 +1,6 @@
+namespace Xamarin.Forms
+{
+	public class ItemsView<TVisual> : View where TVisual : BindableObject
+	{
+	}
+}

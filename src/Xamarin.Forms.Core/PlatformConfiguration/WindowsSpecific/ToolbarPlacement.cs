@@ -1,0 +1,9 @@
+namespace Xamarin.Forms.PlatformConfiguration.WindowsSpecific
+{
+	public enum ToolbarPlacement
+	{
+		Default,
+		Top,
+		Bottom
+	}
+}

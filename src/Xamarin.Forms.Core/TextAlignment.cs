@@ -1,0 +1,9 @@
+namespace Xamarin.Forms
+{
+	public enum TextAlignment
+	{
+		Start,
+		Center,
+		End
+	}
+}

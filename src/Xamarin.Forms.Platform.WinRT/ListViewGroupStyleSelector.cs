@@ -1,0 +1,8 @@
+using Windows.UI.Xaml.Controls;
+
+namespace Xamarin.Forms.Platform.WinRT
+{
+	public class ListViewGroupStyleSelector : GroupStyleSelector
+	{
+	}
+}

@@ -1,0 +1,14 @@
+// Stand-in of the Windows.UI.Xaml host (Windows Phone 8.1): only what this project calls.
+
+namespace Windows.UI.Xaml.Media
+{
+	public class SolidColorBrush : Brush
+	{
+		public SolidColorBrush(Color color)
+		{
+			Color = color;
+		}
+
+		public Color Color { get; }
+	}
+}
