@@ -960,7 +960,7 @@ namespace Xamarin.Forms.Platform.WinRT.Xamarin_Forms_Platform_WinRT_Phone_XamlTy
             {
                 case "Xamarin.Forms.Platform.WinRT.CaseConverter.ConvertToUpper":
                 {
-                    XamlUserType userType = (XamlUserType)GetXamlTypeByName("Xamarin.Forms.Platform.WinRT.CaseConverter");
+                    GetXamlTypeByName("Xamarin.Forms.Platform.WinRT.CaseConverter");
                     xamlMember = new XamlMember(this, "ConvertToUpper", "Boolean");
                     xamlMember.Getter = get_0_CaseConverter_ConvertToUpper;
                     xamlMember.Setter = set_0_CaseConverter_ConvertToUpper;
@@ -969,7 +969,7 @@ namespace Xamarin.Forms.Platform.WinRT.Xamarin_Forms_Platform_WinRT_Phone_XamlTy
 
                 case "Xamarin.Forms.Platform.WinRT.BoolToVisibilityConverter.FalseIsVisible":
                 {
-                    XamlUserType userType = (XamlUserType)GetXamlTypeByName("Xamarin.Forms.Platform.WinRT.BoolToVisibilityConverter");
+                    GetXamlTypeByName("Xamarin.Forms.Platform.WinRT.BoolToVisibilityConverter");
                     xamlMember = new XamlMember(this, "FalseIsVisible", "Boolean");
                     xamlMember.Getter = get_1_BoolToVisibilityConverter_FalseIsVisible;
                     xamlMember.Setter = set_1_BoolToVisibilityConverter_FalseIsVisible;
@@ -978,7 +978,7 @@ namespace Xamarin.Forms.Platform.WinRT.Xamarin_Forms_Platform_WinRT_Phone_XamlTy
 
                 case "Xamarin.Forms.Platform.WinRT.PageControl.BackButtonTitle":
                 {
-                    XamlUserType userType = (XamlUserType)GetXamlTypeByName("Xamarin.Forms.Platform.WinRT.PageControl");
+                    GetXamlTypeByName("Xamarin.Forms.Platform.WinRT.PageControl");
                     xamlMember = new XamlMember(this, "BackButtonTitle", "String");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_2_PageControl_BackButtonTitle;
@@ -988,7 +988,7 @@ namespace Xamarin.Forms.Platform.WinRT.Xamarin_Forms_Platform_WinRT_Phone_XamlTy
 
                 case "Xamarin.Forms.Platform.WinRT.PageControl.ContentHeight":
                 {
-                    XamlUserType userType = (XamlUserType)GetXamlTypeByName("Xamarin.Forms.Platform.WinRT.PageControl");
+                    GetXamlTypeByName("Xamarin.Forms.Platform.WinRT.PageControl");
                     xamlMember = new XamlMember(this, "ContentHeight", "Double");
                     xamlMember.Getter = get_3_PageControl_ContentHeight;
                     xamlMember.SetIsReadOnly();
@@ -997,7 +997,7 @@ namespace Xamarin.Forms.Platform.WinRT.Xamarin_Forms_Platform_WinRT_Phone_XamlTy
 
                 case "Xamarin.Forms.Platform.WinRT.PageControl.ContentMargin":
                 {
-                    XamlUserType userType = (XamlUserType)GetXamlTypeByName("Xamarin.Forms.Platform.WinRT.PageControl");
+                    GetXamlTypeByName("Xamarin.Forms.Platform.WinRT.PageControl");
                     xamlMember = new XamlMember(this, "ContentMargin", "Windows.UI.Xaml.Thickness");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_4_PageControl_ContentMargin;
@@ -1007,7 +1007,7 @@ namespace Xamarin.Forms.Platform.WinRT.Xamarin_Forms_Platform_WinRT_Phone_XamlTy
 
                 case "Xamarin.Forms.Platform.WinRT.PageControl.ContentWidth":
                 {
-                    XamlUserType userType = (XamlUserType)GetXamlTypeByName("Xamarin.Forms.Platform.WinRT.PageControl");
+                    GetXamlTypeByName("Xamarin.Forms.Platform.WinRT.PageControl");
                     xamlMember = new XamlMember(this, "ContentWidth", "Double");
                     xamlMember.Getter = get_5_PageControl_ContentWidth;
                     xamlMember.SetIsReadOnly();
@@ -1016,7 +1016,7 @@ namespace Xamarin.Forms.Platform.WinRT.Xamarin_Forms_Platform_WinRT_Phone_XamlTy
 
                 case "Xamarin.Forms.Platform.WinRT.PageControl.InvisibleBackButtonCollapsed":
                 {
-                    XamlUserType userType = (XamlUserType)GetXamlTypeByName("Xamarin.Forms.Platform.WinRT.PageControl");
+                    GetXamlTypeByName("Xamarin.Forms.Platform.WinRT.PageControl");
                     xamlMember = new XamlMember(this, "InvisibleBackButtonCollapsed", "Boolean");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_6_PageControl_InvisibleBackButtonCollapsed;
@@ -1026,7 +1026,7 @@ namespace Xamarin.Forms.Platform.WinRT.Xamarin_Forms_Platform_WinRT_Phone_XamlTy
 
                 case "Xamarin.Forms.Platform.WinRT.PageControl.ToolbarBackground":
                 {
-                    XamlUserType userType = (XamlUserType)GetXamlTypeByName("Xamarin.Forms.Platform.WinRT.PageControl");
+                    GetXamlTypeByName("Xamarin.Forms.Platform.WinRT.PageControl");
                     xamlMember = new XamlMember(this, "ToolbarBackground", "Windows.UI.Xaml.Media.Brush");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_7_PageControl_ToolbarBackground;
@@ -1036,7 +1036,7 @@ namespace Xamarin.Forms.Platform.WinRT.Xamarin_Forms_Platform_WinRT_Phone_XamlTy
 
                 case "Xamarin.Forms.Platform.WinRT.PageControl.ShowBackButton":
                 {
-                    XamlUserType userType = (XamlUserType)GetXamlTypeByName("Xamarin.Forms.Platform.WinRT.PageControl");
+                    GetXamlTypeByName("Xamarin.Forms.Platform.WinRT.PageControl");
                     xamlMember = new XamlMember(this, "ShowBackButton", "Boolean");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_8_PageControl_ShowBackButton;
@@ -1046,7 +1046,7 @@ namespace Xamarin.Forms.Platform.WinRT.Xamarin_Forms_Platform_WinRT_Phone_XamlTy
 
                 case "Xamarin.Forms.Platform.WinRT.PageControl.TitleVisibility":
                 {
-                    XamlUserType userType = (XamlUserType)GetXamlTypeByName("Xamarin.Forms.Platform.WinRT.PageControl");
+                    GetXamlTypeByName("Xamarin.Forms.Platform.WinRT.PageControl");
                     xamlMember = new XamlMember(this, "TitleVisibility", "Windows.UI.Xaml.Visibility");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_9_PageControl_TitleVisibility;
@@ -1056,7 +1056,7 @@ namespace Xamarin.Forms.Platform.WinRT.Xamarin_Forms_Platform_WinRT_Phone_XamlTy
 
                 case "Xamarin.Forms.Platform.WinRT.PageControl.TitleBrush":
                 {
-                    XamlUserType userType = (XamlUserType)GetXamlTypeByName("Xamarin.Forms.Platform.WinRT.PageControl");
+                    GetXamlTypeByName("Xamarin.Forms.Platform.WinRT.PageControl");
                     xamlMember = new XamlMember(this, "TitleBrush", "Windows.UI.Xaml.Media.Brush");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_10_PageControl_TitleBrush;
@@ -1066,7 +1066,7 @@ namespace Xamarin.Forms.Platform.WinRT.Xamarin_Forms_Platform_WinRT_Phone_XamlTy
 
                 case "Xamarin.Forms.Platform.WinRT.PageControl.TitleInset":
                 {
-                    XamlUserType userType = (XamlUserType)GetXamlTypeByName("Xamarin.Forms.Platform.WinRT.PageControl");
+                    GetXamlTypeByName("Xamarin.Forms.Platform.WinRT.PageControl");
                     xamlMember = new XamlMember(this, "TitleInset", "Double");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_11_PageControl_TitleInset;
@@ -1076,7 +1076,7 @@ namespace Xamarin.Forms.Platform.WinRT.Xamarin_Forms_Platform_WinRT_Phone_XamlTy
 
                 case "Xamarin.Forms.Platform.WinRT.CellControl.Cell":
                 {
-                    XamlUserType userType = (XamlUserType)GetXamlTypeByName("Xamarin.Forms.Platform.WinRT.CellControl");
+                    GetXamlTypeByName("Xamarin.Forms.Platform.WinRT.CellControl");
                     xamlMember = new XamlMember(this, "Cell", "Xamarin.Forms.Cell");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_12_CellControl_Cell;
@@ -1086,7 +1086,7 @@ namespace Xamarin.Forms.Platform.WinRT.Xamarin_Forms_Platform_WinRT_Phone_XamlTy
 
                 case "Xamarin.Forms.Platform.WinRT.CellControl.IsGroupHeader":
                 {
-                    XamlUserType userType = (XamlUserType)GetXamlTypeByName("Xamarin.Forms.Platform.WinRT.CellControl");
+                    GetXamlTypeByName("Xamarin.Forms.Platform.WinRT.CellControl");
                     xamlMember = new XamlMember(this, "IsGroupHeader", "Boolean");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_13_CellControl_IsGroupHeader;
@@ -1096,7 +1096,7 @@ namespace Xamarin.Forms.Platform.WinRT.Xamarin_Forms_Platform_WinRT_Phone_XamlTy
 
                 case "Xamarin.Forms.Platform.WinRT.FormsTextBox.BackgroundFocusBrush":
                 {
-                    XamlUserType userType = (XamlUserType)GetXamlTypeByName("Xamarin.Forms.Platform.WinRT.FormsTextBox");
+                    GetXamlTypeByName("Xamarin.Forms.Platform.WinRT.FormsTextBox");
                     xamlMember = new XamlMember(this, "BackgroundFocusBrush", "Windows.UI.Xaml.Media.Brush");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_14_FormsTextBox_BackgroundFocusBrush;
@@ -1106,7 +1106,7 @@ namespace Xamarin.Forms.Platform.WinRT.Xamarin_Forms_Platform_WinRT_Phone_XamlTy
 
                 case "Xamarin.Forms.Platform.WinRT.FormsTextBox.PlaceholderForegroundBrush":
                 {
-                    XamlUserType userType = (XamlUserType)GetXamlTypeByName("Xamarin.Forms.Platform.WinRT.FormsTextBox");
+                    GetXamlTypeByName("Xamarin.Forms.Platform.WinRT.FormsTextBox");
                     xamlMember = new XamlMember(this, "PlaceholderForegroundBrush", "Windows.UI.Xaml.Media.Brush");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_15_FormsTextBox_PlaceholderForegroundBrush;
@@ -1116,7 +1116,7 @@ namespace Xamarin.Forms.Platform.WinRT.Xamarin_Forms_Platform_WinRT_Phone_XamlTy
 
                 case "Xamarin.Forms.Platform.WinRT.FormsTextBox.ForegroundFocusBrush":
                 {
-                    XamlUserType userType = (XamlUserType)GetXamlTypeByName("Xamarin.Forms.Platform.WinRT.FormsTextBox");
+                    GetXamlTypeByName("Xamarin.Forms.Platform.WinRT.FormsTextBox");
                     xamlMember = new XamlMember(this, "ForegroundFocusBrush", "Windows.UI.Xaml.Media.Brush");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_16_FormsTextBox_ForegroundFocusBrush;
@@ -1126,7 +1126,7 @@ namespace Xamarin.Forms.Platform.WinRT.Xamarin_Forms_Platform_WinRT_Phone_XamlTy
 
                 case "Xamarin.Forms.Platform.WinRT.FormsTextBox.IsPassword":
                 {
-                    XamlUserType userType = (XamlUserType)GetXamlTypeByName("Xamarin.Forms.Platform.WinRT.FormsTextBox");
+                    GetXamlTypeByName("Xamarin.Forms.Platform.WinRT.FormsTextBox");
                     xamlMember = new XamlMember(this, "IsPassword", "Boolean");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_17_FormsTextBox_IsPassword;
@@ -1136,7 +1136,7 @@ namespace Xamarin.Forms.Platform.WinRT.Xamarin_Forms_Platform_WinRT_Phone_XamlTy
 
                 case "Xamarin.Forms.Platform.WinRT.FormsTextBox.PlaceholderForegroundFocusBrush":
                 {
-                    XamlUserType userType = (XamlUserType)GetXamlTypeByName("Xamarin.Forms.Platform.WinRT.FormsTextBox");
+                    GetXamlTypeByName("Xamarin.Forms.Platform.WinRT.FormsTextBox");
                     xamlMember = new XamlMember(this, "PlaceholderForegroundFocusBrush", "Windows.UI.Xaml.Media.Brush");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_18_FormsTextBox_PlaceholderForegroundFocusBrush;
@@ -1146,7 +1146,7 @@ namespace Xamarin.Forms.Platform.WinRT.Xamarin_Forms_Platform_WinRT_Phone_XamlTy
 
                 case "Xamarin.Forms.Platform.WinRT.FormsTextBox.Text":
                 {
-                    XamlUserType userType = (XamlUserType)GetXamlTypeByName("Xamarin.Forms.Platform.WinRT.FormsTextBox");
+                    GetXamlTypeByName("Xamarin.Forms.Platform.WinRT.FormsTextBox");
                     xamlMember = new XamlMember(this, "Text", "String");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_19_FormsTextBox_Text;
@@ -1156,7 +1156,7 @@ namespace Xamarin.Forms.Platform.WinRT.Xamarin_Forms_Platform_WinRT_Phone_XamlTy
 
                 case "Xamarin.Forms.Platform.WinRT.FormsButton.BackgroundColor":
                 {
-                    XamlUserType userType = (XamlUserType)GetXamlTypeByName("Xamarin.Forms.Platform.WinRT.FormsButton");
+                    GetXamlTypeByName("Xamarin.Forms.Platform.WinRT.FormsButton");
                     xamlMember = new XamlMember(this, "BackgroundColor", "Windows.UI.Xaml.Media.Brush");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_20_FormsButton_BackgroundColor;
@@ -1166,7 +1166,7 @@ namespace Xamarin.Forms.Platform.WinRT.Xamarin_Forms_Platform_WinRT_Phone_XamlTy
 
                 case "Xamarin.Forms.Platform.WinRT.FormsButton.BorderRadius":
                 {
-                    XamlUserType userType = (XamlUserType)GetXamlTypeByName("Xamarin.Forms.Platform.WinRT.FormsButton");
+                    GetXamlTypeByName("Xamarin.Forms.Platform.WinRT.FormsButton");
                     xamlMember = new XamlMember(this, "BorderRadius", "Int32");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_21_FormsButton_BorderRadius;
@@ -1176,7 +1176,7 @@ namespace Xamarin.Forms.Platform.WinRT.Xamarin_Forms_Platform_WinRT_Phone_XamlTy
 
                 case "Xamarin.Forms.Platform.WinRT.FormsPivot.ToolbarBackground":
                 {
-                    XamlUserType userType = (XamlUserType)GetXamlTypeByName("Xamarin.Forms.Platform.WinRT.FormsPivot");
+                    GetXamlTypeByName("Xamarin.Forms.Platform.WinRT.FormsPivot");
                     xamlMember = new XamlMember(this, "ToolbarBackground", "Windows.UI.Xaml.Media.Brush");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_22_FormsPivot_ToolbarBackground;
@@ -1186,7 +1186,7 @@ namespace Xamarin.Forms.Platform.WinRT.Xamarin_Forms_Platform_WinRT_Phone_XamlTy
 
                 case "Xamarin.Forms.Platform.WinRT.FormsPivot.ToolbarForeground":
                 {
-                    XamlUserType userType = (XamlUserType)GetXamlTypeByName("Xamarin.Forms.Platform.WinRT.FormsPivot");
+                    GetXamlTypeByName("Xamarin.Forms.Platform.WinRT.FormsPivot");
                     xamlMember = new XamlMember(this, "ToolbarForeground", "Windows.UI.Xaml.Media.Brush");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_23_FormsPivot_ToolbarForeground;
@@ -1196,7 +1196,7 @@ namespace Xamarin.Forms.Platform.WinRT.Xamarin_Forms_Platform_WinRT_Phone_XamlTy
 
                 case "Xamarin.Forms.Platform.WinRT.FormsPivot.TitleVisibility":
                 {
-                    XamlUserType userType = (XamlUserType)GetXamlTypeByName("Xamarin.Forms.Platform.WinRT.FormsPivot");
+                    GetXamlTypeByName("Xamarin.Forms.Platform.WinRT.FormsPivot");
                     xamlMember = new XamlMember(this, "TitleVisibility", "Windows.UI.Xaml.Visibility");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_24_FormsPivot_TitleVisibility;
@@ -1206,7 +1206,7 @@ namespace Xamarin.Forms.Platform.WinRT.Xamarin_Forms_Platform_WinRT_Phone_XamlTy
 
                 case "Xamarin.Forms.Platform.WinRT.FormsPivot.ToolbarPlacement":
                 {
-                    XamlUserType userType = (XamlUserType)GetXamlTypeByName("Xamarin.Forms.Platform.WinRT.FormsPivot");
+                    GetXamlTypeByName("Xamarin.Forms.Platform.WinRT.FormsPivot");
                     xamlMember = new XamlMember(this, "ToolbarPlacement", "Xamarin.Forms.PlatformConfiguration.WindowsSpecific.ToolbarPlacement");
                     xamlMember.Getter = get_25_FormsPivot_ToolbarPlacement;
                     xamlMember.Setter = set_25_FormsPivot_ToolbarPlacement;
@@ -1215,7 +1215,7 @@ namespace Xamarin.Forms.Platform.WinRT.Xamarin_Forms_Platform_WinRT_Phone_XamlTy
 
                 case "Xamarin.Forms.Platform.WinRT.VisualElementRenderer`2<Xamarin.Forms.ListView, Windows.UI.Xaml.FrameworkElement>.Control":
                 {
-                    XamlUserType userType = (XamlUserType)GetXamlTypeByName("Xamarin.Forms.Platform.WinRT.VisualElementRenderer`2<Xamarin.Forms.ListView, Windows.UI.Xaml.FrameworkElement>");
+                    GetXamlTypeByName("Xamarin.Forms.Platform.WinRT.VisualElementRenderer`2<Xamarin.Forms.ListView, Windows.UI.Xaml.FrameworkElement>");
                     xamlMember = new XamlMember(this, "Control", "Windows.UI.Xaml.FrameworkElement");
                     xamlMember.Getter = get_26_VisualElementRenderer_Control;
                     xamlMember.SetIsReadOnly();
@@ -1224,7 +1224,7 @@ namespace Xamarin.Forms.Platform.WinRT.Xamarin_Forms_Platform_WinRT_Phone_XamlTy
 
                 case "Xamarin.Forms.Platform.WinRT.VisualElementRenderer`2<Xamarin.Forms.ListView, Windows.UI.Xaml.FrameworkElement>.Element":
                 {
-                    XamlUserType userType = (XamlUserType)GetXamlTypeByName("Xamarin.Forms.Platform.WinRT.VisualElementRenderer`2<Xamarin.Forms.ListView, Windows.UI.Xaml.FrameworkElement>");
+                    GetXamlTypeByName("Xamarin.Forms.Platform.WinRT.VisualElementRenderer`2<Xamarin.Forms.ListView, Windows.UI.Xaml.FrameworkElement>");
                     xamlMember = new XamlMember(this, "Element", "Xamarin.Forms.ListView");
                     xamlMember.Getter = get_27_VisualElementRenderer_Element;
                     xamlMember.SetIsReadOnly();
@@ -1233,7 +1233,7 @@ namespace Xamarin.Forms.Platform.WinRT.Xamarin_Forms_Platform_WinRT_Phone_XamlTy
 
                 case "Xamarin.Forms.Platform.WinRT.VisualElementRenderer`2<Xamarin.Forms.ListView, Windows.UI.Xaml.FrameworkElement>.ContainerElement":
                 {
-                    XamlUserType userType = (XamlUserType)GetXamlTypeByName("Xamarin.Forms.Platform.WinRT.VisualElementRenderer`2<Xamarin.Forms.ListView, Windows.UI.Xaml.FrameworkElement>");
+                    GetXamlTypeByName("Xamarin.Forms.Platform.WinRT.VisualElementRenderer`2<Xamarin.Forms.ListView, Windows.UI.Xaml.FrameworkElement>");
                     xamlMember = new XamlMember(this, "ContainerElement", "Windows.UI.Xaml.FrameworkElement");
                     xamlMember.Getter = get_28_VisualElementRenderer_ContainerElement;
                     xamlMember.SetIsReadOnly();
@@ -1242,7 +1242,7 @@ namespace Xamarin.Forms.Platform.WinRT.Xamarin_Forms_Platform_WinRT_Phone_XamlTy
 
                 case "Xamarin.Forms.Platform.WinRT.ListViewRenderer.HighlightWhenSelected":
                 {
-                    XamlUserType userType = (XamlUserType)GetXamlTypeByName("Xamarin.Forms.Platform.WinRT.ListViewRenderer");
+                    GetXamlTypeByName("Xamarin.Forms.Platform.WinRT.ListViewRenderer");
                     xamlMember = new XamlMember(this, "HighlightWhenSelected", "Boolean");
 					xamlMember.SetTargetTypeName("Windows.UI.Xaml.DependencyObject");
                     xamlMember.SetIsDependencyProperty();
@@ -1254,7 +1254,7 @@ namespace Xamarin.Forms.Platform.WinRT.Xamarin_Forms_Platform_WinRT_Phone_XamlTy
 
                 case "Xamarin.Forms.Platform.WinRT.SearchBox.QueryText":
                 {
-                    XamlUserType userType = (XamlUserType)GetXamlTypeByName("Xamarin.Forms.Platform.WinRT.SearchBox");
+                    GetXamlTypeByName("Xamarin.Forms.Platform.WinRT.SearchBox");
                     xamlMember = new XamlMember(this, "QueryText", "String");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_30_SearchBox_QueryText;
@@ -1264,7 +1264,7 @@ namespace Xamarin.Forms.Platform.WinRT.Xamarin_Forms_Platform_WinRT_Phone_XamlTy
 
                 case "Xamarin.Forms.Platform.WinRT.SearchBox.PlaceholderText":
                 {
-                    XamlUserType userType = (XamlUserType)GetXamlTypeByName("Xamarin.Forms.Platform.WinRT.SearchBox");
+                    GetXamlTypeByName("Xamarin.Forms.Platform.WinRT.SearchBox");
                     xamlMember = new XamlMember(this, "PlaceholderText", "String");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_31_SearchBox_PlaceholderText;
@@ -1274,7 +1274,7 @@ namespace Xamarin.Forms.Platform.WinRT.Xamarin_Forms_Platform_WinRT_Phone_XamlTy
 
                 case "Xamarin.Forms.Platform.WinRT.SearchBox.HorizontalTextAlignment":
                 {
-                    XamlUserType userType = (XamlUserType)GetXamlTypeByName("Xamarin.Forms.Platform.WinRT.SearchBox");
+                    GetXamlTypeByName("Xamarin.Forms.Platform.WinRT.SearchBox");
                     xamlMember = new XamlMember(this, "HorizontalTextAlignment", "Xamarin.Forms.TextAlignment");
                     xamlMember.SetIsDependencyProperty();
                     xamlMember.Getter = get_32_SearchBox_HorizontalTextAlignment;
